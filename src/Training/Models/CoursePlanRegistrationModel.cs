@@ -1,0 +1,12 @@
+namespace Models.Training
+{
+    public class CoursePlanRegistrationCancelFields : TrainingFields
+    {
+
+    }
+
+    public class CoursePlanRegistrationFields : TrainingFields
+    {
+
+    }
+}
