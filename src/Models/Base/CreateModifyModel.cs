@@ -1,0 +1,6 @@
+namespace Models.Base
+{
+    public class CreateModifyModel
+    {
+    }
+}
