@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
+using Models.Training.Resources;
 using Xunit;
 
 namespace Models.Training.Tests
@@ -15,6 +16,14 @@ namespace Models.Training.Tests
         public void AcademicYearIsActiveTakesItsCaptionFromCommonRes()
         {
             Assert.Equal("Is Active", Caption<AcademicYearModel>(nameof(AcademicYearModel.IsActive)));
+        }
+
+        [Fact]
+        public void FieldsTakeTheirCaptionsFromTrainingResources()
+        {
+            Assert.Equal(TrainingCommonRes.CourseLabel, Caption<TrainingFields>(nameof(TrainingFields.CourseName)));
+            Assert.Equal(CoursePlanRes.RegistrationStatusLbael,
+                Caption<CoursePlanRegistrationStatusChangeFields>(nameof(CoursePlanRegistrationStatusChangeFields.RegistrationStatus)));
         }
     }
 }
