@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace Models.Training.Tests
+{
+    public class EmployeeModelTests
+    {
+        [Fact]
+        public void ListContainsFindsAnEmployeeByCode()
+        {
+            var employees = new List<EmployeeModel> { new EmployeeModel { EmployeeCode = 7, Name = "Sara" } };
+            Assert.Contains(new EmployeeModel { EmployeeCode = 7, Name = "Omar" }, employees);
+            Assert.DoesNotContain(new EmployeeModel { EmployeeCode = 9, Name = "Sara" }, employees);
+        }
+    }
+}
