@@ -555,14 +555,8 @@ namespace Models.Training
             /// </returns>
             public override int GetHashCode()
             {
-                //Get hash code for the Name field if it is not null.
-                int hashProductName = Name == null ? 0 : Name.GetHashCode();
-
-                //Get hash code for the Arabic_Name field if it is not null.
-                int hashProductCode = Arabic_Name == null ? 0 : Arabic_Name.GetHashCode();
-
-                //Calculate the hash code for the employee.
-                return hashProductName ^ hashProductCode;
+                //Calculate the hash code for the employee from the EmployeeCode that Equals compares.
+                return this.EmployeeCode.GetHashCode();
             }
 
         /// <summary>

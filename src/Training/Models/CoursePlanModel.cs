@@ -266,7 +266,7 @@ namespace Models.Training
         /// </summary>
         /// 
         [Display(ResourceType = typeof(CoursePlanRes), Name = "CapacityLabel")]
-        [Required(ErrorMessageResourceType = typeof(CoursePlanRes), ErrorMessageResourceName = "CapacityWaitingListLabel")]
+        [Required(ErrorMessageResourceType = typeof(CoursePlanRes), ErrorMessageResourceName = "MsgCapacityRequired")]
         public int Capacity { get; set; }
         /// <summary>
         /// السعة الكلية للمترشحين في قائمة الانتظار المسموحين بها في الدورة

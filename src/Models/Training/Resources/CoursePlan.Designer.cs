@@ -717,6 +717,15 @@ namespace Models.Training.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Capacity is required.
+        /// </summary>
+        public static string MsgCapacityRequired {
+            get {
+                return ResourceManager.GetString("MsgCapacityRequired", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Course Plan Contents is required.
         /// </summary>
         public static string MsgCoursePlanContentsRequired {
